@@ -763,7 +763,7 @@ namespace BomCheck
                 Padding = new Thickness(8, 0, 8, 0),
                 Margin = new Thickness(4, 2, 0, 2),
                 Style = selected ? (Style)FindResource(StringTable.GetString231()) : (Style)FindResource(StringTable.GetString230()),
-                VerticalAlignment = VerticalAlignment.Center,
+                VerticalAlignment = System.Windows.VerticalAlignment.Center,
                 ToolTip = StringTable.GetString232() + filter + StringTable.GetString233()
             };
             b.Click += ChipClick;
@@ -908,7 +908,7 @@ namespace BomCheck
         {
             var style = new Style(typeof(TextBlock));
             style.Setters.Add(new Setter(TextBlock.ForegroundProperty, new SolidColorBrush(Color.FromRgb(31, 42, 55)))); // #1F2A37
-            style.Setters.Add(new Setter(TextBlock.VerticalAlignmentProperty, VerticalAlignment.Center));
+            style.Setters.Add(new Setter(TextBlock.VerticalAlignmentProperty, System.Windows.VerticalAlignment.Center));
             style.Setters.Add(new Setter(TextBlock.PaddingProperty, new Thickness(6,0,6,0)));
             return style;
         }
