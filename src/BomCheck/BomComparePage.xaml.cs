@@ -52,6 +52,18 @@ namespace BomCheck
             view = CollectionViewSource.GetDefaultView(rows);
             view.Filter = FilterFn;
             LoadHistory();
+            // Added, deleted and modified rows are coloured while HighlightOn is true.
+            var rowStyle = new Style(typeof(DataGridRow));
+            var highlightOn = new Binding { Path = new PropertyPath(HighlightOnProperty), Source = this };
+            foreach (var (state, color) in new[] { (StringTable.GetString23(), Color.FromRgb(0xE3, 0xF3, 0xE7)), (StringTable.GetString24(), Color.FromRgb(0xFB, 0xE3, 0xE0)), (StringTable.GetString25(), Color.FromRgb(0xFF, 0xF3, 0xCD)) })
+            {
+                var trigger = new MultiDataTrigger();
+                trigger.Conditions.Add(new Condition(highlightOn, true));
+                trigger.Conditions.Add(new Condition(new Binding(nameof(DiffRow.State)), state));
+                trigger.Setters.Add(new Setter(DataGridRow.BackgroundProperty, new SolidColorBrush(color)));
+                rowStyle.Triggers.Add(trigger);
+            }
+            ResultsGrid.RowStyle = rowStyle;
             // Called after InitializeComponent so the filter buttons exist when the initial "all"
             // highlight is applied.
             FilterClearInit();
@@ -386,6 +398,8 @@ namespace BomCheck
                 { StringTable.GetString26(), SameFilterButton },
                 { StringTable.GetString27(), ChangedFilterButton }
             };
+            // Each button carries its filter value as Tag, which OnFilterChanged reads.
+            foreach (var pair in mapping) if (pair.Value != null) pair.Value.Tag = pair.Key;
             foreach (Button x in all)
             {
                 if (x == null) continue;

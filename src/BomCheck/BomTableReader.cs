@@ -265,7 +265,7 @@ namespace BomCheck
             // 名称列（可选）
             table.NameColumnIndex = DetectNameColumn(table.Headers);
 
-            table.Confidence = table.KeyColumnIndex >= 0 ? "高" : "低（请手动指定料号列）";
+            table.Confidence = table.KeyColumnIndex >= 0 ? StringTable.GetString21() : "低（请手动指定料号列）";
             return table;
         }
 

@@ -874,13 +874,13 @@ namespace BomCheck
                         Binding = new System.Windows.Data.Binding(StringTable.GetString241() + c + StringTable.GetString242()) { Mode = System.Windows.Data.BindingMode.OneWay },
                         ElementStyle = CreateCompactCellElementStyle()
                     };
-                    // Three bindings are passed in this order: the cell text, then the two
-                    // dictionary columns. The converter reads them by position, so the order must
-                    // stay in step with Convert.
+                    // Three bindings are passed in this order: the cell text, the reference row,
+                    // then the original target row. The converter reads them by position, so the
+                    // order must stay in step with Convert.
                     var ms = new System.Windows.Data.MultiBinding { Converter = DiffBackgroundConverter, ConverterParameter = c };
                     ms.Bindings.Add(new System.Windows.Data.Binding(StringTable.GetString241() + c + StringTable.GetString242()));
-                    ms.Bindings.Add(new System.Windows.Data.Binding(StringTable.GetString214()));
                     ms.Bindings.Add(new System.Windows.Data.Binding(StringTable.GetString215()));
+                    ms.Bindings.Add(new System.Windows.Data.Binding(StringTable.GetString214()));
                     var cellStyle = new Style(typeof(DataGridCell));
                     cellStyle.Setters.Add(new Setter(BackgroundProperty, ms));
                     cellStyle.Setters.Add(new Setter(BorderThicknessProperty, new Thickness(0)));

@@ -101,6 +101,9 @@ namespace BomCheck
         {
             InitializeComponent();
             resultsGrid.ItemsSource = _rows;
+            // Each format box is captioned with its preset's label, the header of its result column.
+            CheckBox[] formatBoxes = { ExtensionGroup1CheckBox, ExtensionGroup2CheckBox, ExtensionGroup3CheckBox, ExtensionGroup4CheckBox, ExtensionGroup5CheckBox, ExtensionGroup6CheckBox, ExtensionGroup7CheckBox, ExtensionGroup8CheckBox, ExtensionGroup9CheckBox };
+            for (int i = 0; i < formatBoxes.Length; i++) formatBoxes[i].Content = Presets[i].GetLabel();
             this.selectAllCheckBox.Checked += OnSelectAllChanged;
             this.selectAllCheckBox.Unchecked += OnSelectAllChanged;
             RefreshInputHistory();
@@ -186,7 +189,7 @@ namespace BomCheck
         {
             // —— 浏览文件 —— 选中 BOM 表文件
             ClearBomOutputs();
-            var dlg = new Microsoft.Win32.OpenFileDialog { Filter = StringTable.GetString35(), Title = StringTable.GetString288() };
+            var dlg = new Microsoft.Win32.OpenFileDialog { Filter = StringTable.GetString17(), Title = StringTable.GetString288() };
             // 初始 = 源头文件夹；有上次记录优先预选
             if (!string.IsNullOrWhiteSpace(sourceFolderCombo.Text) && Directory.Exists(sourceFolderCombo.Text))
                 dlg.InitialDirectory = sourceFolderCombo.Text;

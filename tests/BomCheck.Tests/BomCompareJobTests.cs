@@ -1,6 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Text;
 using BomCheck;
 using NPOI.XSSF.UserModel;
 using Strings;
@@ -14,25 +12,14 @@ namespace BomCheck.Tests
         [Fact]
         public void OldXlsxAgainstNewCsvCountsEachStateAndTheChangedCell()
         {
-            string dir = TestFiles.NewFolder();
-            string oldPath = Path.Combine(dir, "old.xlsx");
-            string newPath = Path.Combine(dir, "new.csv");
             var wb = new XSSFWorkbook();
-            var sheet = wb.CreateSheet("BOM");
-            string[][] oldRows =
-            {
+            TestFiles.Fill(wb.CreateSheet("BOM"),
                 new[] { "料号", "名称", "数量" },
                 new[] { "A001", "电阻", "10" },
                 new[] { "A002", "电容", "5" },
-                new[] { "A003", "电感", "2" },
-            };
-            for (int r = 0; r < oldRows.Length; r++)
-            {
-                var row = sheet.CreateRow(r);
-                for (int c = 0; c < oldRows[r].Length; c++) row.CreateCell(c).SetCellValue(oldRows[r][c]);
-            }
-            using (var fs = File.Create(oldPath)) wb.Write(fs);
-            File.WriteAllText(newPath, "料号,名称,数量\nA001,电阻,10\nA002,电容,8\nA004,二极管,1\n", new UTF8Encoding(true));
+                new[] { "A003", "电感", "2" });
+            string oldPath = TestFiles.Save(wb, "old.xlsx");
+            string newPath = TestFiles.Text("new.csv", "料号,名称,数量\nA001,电阻,10\nA002,电容,8\nA004,二极管,1\n");
 
             BomTable left = BomTableReader.Read(oldPath);
             BomTable right = BomTableReader.Read(newPath);
