@@ -142,6 +142,8 @@ namespace BomCheck
 
             // 对比列：除键列以外的所有共有列
             var colsToCompare = new List<string>();
+            // The same columns as the new table spells them, for reading new rows.
+            var newCols = new List<string>();
             foreach (var onk in common)
             {
                 var orig = oldNorm[onk];
@@ -149,6 +151,7 @@ namespace BomCheck
                 // checks it separately.
                 if (keyOrigOld != null && NormStr(orig) == NormStr(keyOrigOld)) continue; //  键列不参与对比
                 colsToCompare.Add(orig);
+                newCols.Add(newNorm[onk]);
             }
             r.ComparedColumns = colsToCompare;
 
@@ -164,9 +167,9 @@ namespace BomCheck
 
             // ===== 3. 建立逐列匹配的索引 =====
             var oldIdx = IndexMulti(oldT.Rows, keyOrigOld, colsToCompare);
-            var newIdx = IndexMulti(newT.Rows, keyOrigNew, colsToCompare);
+            var newIdx = IndexMulti(newT.Rows, keyOrigNew, newCols);
             string nameColOld = PickNameCol(oldT.Headers, colsToCompare);
-            string nameColNew = PickNameCol(newT.Headers, colsToCompare);
+            string nameColNew = PickNameCol(newT.Headers, newCols);
 
             // 比较顺序的并集
             var keys = new List<string>();
@@ -208,11 +211,11 @@ namespace BomCheck
 
             // 相似度配对：把"未匹配"中真正对应的新旧行配成一对，显示为一条【修改】记录
             r.RepairedPairs = PairAndMark(pendingRemoved, pendingAdded, r.Rows, ref seq,
-                                          colsToCompare, keyOrigOld, keyOrigNew, nameColOld, nameColNew, oldT, newT);
+                                          colsToCompare, newCols, keyOrigOld, keyOrigNew, nameColOld, nameColNew, oldT, newT);
 
             // 剩余①：新表有、旧表没有 → 新增
             foreach (var kv in pendingAdded)
-                r.Rows.Add(MakeSimpleRow(ref seq, kv.Key, kv.Value, true, colsToCompare, nameColNew));
+                r.Rows.Add(MakeSimpleRow(ref seq, kv.Key, kv.Value, true, newCols, nameColNew));
 
             // 剩余②：旧表有、新表没有 → 删除
             foreach (var kv in pendingRemoved)
@@ -267,14 +270,14 @@ namespace BomCheck
 
         /// <summary>两行"逐列相同"的可信度（一致列数 / 至少一边有值的列数）</summary>
         private static double RowSimilarity(Dictionary<string, string> a, Dictionary<string, string> b,
-                                            List<string> cols)
+                                            List<string> cols, List<string> bCols)
         {
             int both = 0;
             int same = 0;
-            foreach (var col in cols)
+            for (int k = 0; k < cols.Count; k++)
             {
-                string v1 = BomTableReader.Normalize(Get(a, col));
-                string v2 = BomTableReader.Normalize(Get(b, col));
+                string v1 = BomTableReader.Normalize(Get(a, cols[k]));
+                string v2 = BomTableReader.Normalize(Get(b, bCols[k]));
                 if (v1.Length == 0 && v2.Length == 0) continue;
                 both++;
                 if (string.Equals(v1, v2, StringComparison.OrdinalIgnoreCase)) same++;
@@ -293,7 +296,7 @@ namespace BomCheck
             List<KeyValuePair<string, Dictionary<string, string>>> removed,
             List<KeyValuePair<string, Dictionary<string, string>>> added,
             List<DiffRow> rows, ref int seq,
-            List<string> colsToCompare, string keyOrigOld, string keyOrigNew,
+            List<string> colsToCompare, List<string> newCols, string keyOrigOld, string keyOrigNew,
             string nameColOld, string nameColNew,
             BomTable oldT, BomTable newT)
         {
@@ -312,7 +315,7 @@ namespace BomCheck
             {
                 for (int j = 0; j < m; j++)
                 {
-                    double s = RowSimilarity(removed[i].Value, added[j].Value, colsToCompare);
+                    double s = RowSimilarity(removed[i].Value, added[j].Value, colsToCompare, newCols);
                     sim[i, j] = s;
                     // Only combinations where at least 55% of the compared, non-empty columns
                     // agree become candidates. For example, 5 of 9 is about 0.556 and qualifies,

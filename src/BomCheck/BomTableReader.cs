@@ -371,15 +371,19 @@ namespace BomCheck
         }
 
         /// <summary>
-        /// Comma and tab both split fields, even in the same line. A doubled quote inside quotes
-        /// gives one literal quote, and a quote in the middle of an unquoted field starts quoting.
-        /// Example: a,"b,""c""" gives [a, b,"c"].
+        /// A line that holds a tab outside quotes is split on tabs alone, so commas inside its
+        /// cells stay, as spreadsheets copy them; any other line is split on commas. A doubled
+        /// quote inside quotes gives one literal quote, and a quote in the middle of an unquoted
+        /// field starts quoting. Example: a,"b,""c""" gives [a, b,"c"].
         /// </summary>
         private static List<string> SplitCsvLine(string line)
         {
             var result = new List<string>();
             var sb = new StringBuilder();
             bool inQuote = false;
+            bool quoted = false, tabbed = false;
+            foreach (char c in line) { if (c == '"') quoted = !quoted; else if (c == '\t' && !quoted) tabbed = true; }
+            char sep = tabbed ? '\t' : ',';
             for (int i = 0; i < line.Length; i++)
             {
                 char ch = line[i];
@@ -395,7 +399,7 @@ namespace BomCheck
                 else
                 {
                     if (ch == '"') inQuote = true;
-                    else if (ch == ',' || ch == '\t') { result.Add(sb.ToString()); sb.Clear(); }
+                    else if (ch == sep) { result.Add(sb.ToString()); sb.Clear(); }
                     else sb.Append(ch);
                 }
             }
@@ -573,6 +577,8 @@ namespace BomCheck
             s = ToHalfWidthAll(s);
             // 去掉 - 与 _ 后尝试按数值识别
             string noSep = s.Replace("-", "").Replace("_", "");
+            // Digits alone lose only their leading zeros, so long part numbers keep every digit.
+            if (noSep.Length > 0 && noSep.All(c => c >= '0' && c <= '9')) { string digits = noSep.TrimStart('0'); return digits.Length > 0 ? digits : "0"; }
             // 数值等价：整数按整数输出，其余按 G15 格式化
             double num;
             // Example: "00123" becomes "123", "1-0" becomes "10", and "1.50" becomes "1.5".

@@ -59,6 +59,22 @@ namespace BomCheck.Tests
         }
 
         [Fact]
+        public void CompositeKeysReadNewRowsUnderTheNewHeaderSpelling()
+        {
+            string[] oldHeaders = { "Part", "Name", "Qty", "Ref", "Note" };
+            string[] newHeaders = { "PART", "name", "Q ty", "REF", "NOTE" };
+            string[][] rows = Enumerable.Range(0, 5)
+                .Select(i => oldHeaders.Select((h, c) => c == i ? "v" + i : "").ToArray()).ToArray();
+
+            DiffResult r = BomDiff.Compare(Table(new[] { oldHeaders }.Concat(rows).ToArray()),
+                                           Table(new[] { newHeaders }.Concat(rows).ToArray()));
+
+            Assert.Equal("", r.KeyColumnName);
+            Assert.Equal(5, r.CountSame);
+            Assert.Equal(5, r.CountAll);
+        }
+
+        [Fact]
         public void WithoutAnySharedColumnItWarnsAndComparesNothing()
         {
             var oldT = Table(new[] { "料号", "名称" }, new[] { "A001", "电阻" });

@@ -139,12 +139,13 @@ namespace BomCheck.Tests
         [Fact]
         public void ReadFromTextDropsBlankLinesAndRejectsBlankText()
         {
-            BomTable pasted = BomTableReader.ReadFromText("\r\n  \r\n料号\t名称\r\nA001\t电阻\r\n\r\nA002\t电容\r\n", "剪贴板");
+            BomTable pasted = BomTableReader.ReadFromText("\r\n  \r\n料号\t名称\t数量\r\nA001\t电阻, 1k\t2\r\n\r\nA002\t电容\t1\r\n", "剪贴板");
             BomTable blank = BomTableReader.ReadFromText(" \r\n ", "剪贴板");
 
             Assert.Equal("", pasted.Error);
             Assert.Equal(0, pasted.HeaderRowIndex);
             Assert.Equal(new[] { "A001", "A002" }, pasted.Rows.Select(r => r["料号"]));
+            Assert.Equal(("电阻, 1k", "2"), (pasted.Rows[0]["名称"], pasted.Rows[0]["数量"]));
             Assert.Equal("剪贴板", pasted.SheetName);
             Assert.NotEqual("", blank.Error);
             Assert.Empty(blank.Rows);
