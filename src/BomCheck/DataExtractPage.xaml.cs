@@ -635,10 +635,10 @@ namespace BomCheck
                                 // even on a match.
                                 if (IsInfrastructureLabel(rf)) continue;
                                 string rv;
-                                // A field the reference row does not have becomes empty text.
-                                // Without "Keep existing values", this blanks that target column
-                                // on a matched row.
-                                referenceRow.TryGetValue(rf, out rv);
+                                // A field the reference row does not have leaves the cell as it
+                                // is: the target's own value, or empty text in a reference-only
+                                // column.
+                                if (!referenceRow.TryGetValue(rf, out rv)) continue;
                                 rv = rv ?? StringTable.GetString14();
                                 if (targetSet.Contains(rf))
                                 {
@@ -700,9 +700,9 @@ namespace BomCheck
                 SummaryText.Text = sb.ToString().TrimEnd();
 
                 Info(string.Format(StringTable.GetString223(), matched, unmatched, refTables.Count, sourceTables.Count, MainWindow.ElapsedText(startTime)));
-                // Re-reads the target combo, so write-back then targets whatever path the combo
-                // shows, not necessarily the loaded file.
-                lastOutputFile = SourcePath();
+                // Write-back targets the loaded target file, whose sheets this merge used, even
+                // when the combo has since been changed to another path.
+                lastOutputFile = lastSourceFile;
                 rowsStopwatch.Stop();
                 AuditLogger.Step(StringTable.GetString202(), StringTable.GetString224(), rowsStopwatch.ElapsedMilliseconds,
                                  string.Format(StringTable.GetString225(), sourceTables.Count, totalTargetRows, matched, unmatched));
@@ -818,8 +818,10 @@ namespace BomCheck
             }
             else
             {
-                // Specific sheet view: the matching target sheet's header order
-                var tableMatch = sourceTables.FirstOrDefault(t => !string.IsNullOrEmpty(t.SheetName) && SheetNamesMatch(t.SheetName, filter));
+                // Specific sheet view: the header order of the target sheet of that name, else of
+                // the first loose name match
+                var tableMatch = sourceTables.FirstOrDefault(t => string.Equals(t.SheetName, filter, StringComparison.OrdinalIgnoreCase))
+                    ?? sourceTables.FirstOrDefault(t => !string.IsNullOrEmpty(t.SheetName) && SheetNamesMatch(t.SheetName, filter));
                 if (tableMatch != null)
                 {
                     foreach (string h in tableMatch.Headers)
@@ -1117,9 +1119,11 @@ namespace BomCheck
                 // Sheets without the resolved key column in the file are skipped entirely.
                 if (!colMap.TryGetValue(tKeyField, out int keyCol)) continue;
 
-                // Unlike the merge, write-back pairs each target sheet with one reference sheet by
-                // loose name match (SheetNamesMatch) and uses only that sheet's rows.
-                var wmatch = refTables.FirstOrDefault(t => t != null && !string.IsNullOrEmpty(t.SheetName) && SheetNamesMatch(t.SheetName, st.SheetName));
+                // Unlike the merge, write-back pairs each target sheet with one reference sheet and
+                // uses only that sheet's rows: the sheet of the same name, else the first loose name
+                // match (SheetNamesMatch).
+                var wmatch = refTables.FirstOrDefault(t => t != null && string.Equals(t.SheetName?.Trim(), st.SheetName.Trim(), StringComparison.OrdinalIgnoreCase))
+                    ?? refTables.FirstOrDefault(t => t != null && !string.IsNullOrEmpty(t.SheetName) && SheetNamesMatch(t.SheetName, st.SheetName));
                 if (wmatch == null) continue;
 
                 string wField = ResolveMatchColumn(wmatch, refField);

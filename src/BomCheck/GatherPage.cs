@@ -136,17 +136,19 @@ namespace BomCheck
 
         private void RefreshInputHistoryLists()
         {
+            string src = sourceFolderCombo?.Text, dst = outputFolderCombo?.Text, bom = bomFileCombo?.Text;
             _srcHistory.Clear();
             foreach (var v in RecentPaths.GetRecentPaths(StringTable.GetString283())) _srcHistory.Add(v);
             _dstHistory.Clear();
             foreach (var v in RecentPaths.GetRecentPaths(StringTable.GetString284())) _dstHistory.Add(v);
             _bomHistory.Clear();
             foreach (var v in RecentPaths.GetRecentPaths(StringTable.GetString285())) _bomHistory.Add(v);
-            // This reselects the newest entry after every history save. Callers that want a
-            // specific value call SelectItemByValue afterwards.
-            if (sourceFolderCombo != null && sourceFolderCombo.Items.Count > 0) sourceFolderCombo.SelectedIndex = 0;
-            if (outputFolderCombo != null && outputFolderCombo.Items.Count > 0) outputFolderCombo.SelectedIndex = 0;
-            if (bomFileCombo != null && bomFileCombo.Items.Count > 0) bomFileCombo.SelectedIndex = 0;
+            // The paste entry stays while a pasted list is held, and each combo keeps the text it
+            // showed. Callers that want a specific value call SelectItemByValue afterwards.
+            if (_pastedBomNames != null) _bomHistory.Insert(0, StringTable.GetString289());
+            if (sourceFolderCombo != null) sourceFolderCombo.Text = src;
+            if (outputFolderCombo != null) outputFolderCombo.Text = dst;
+            if (bomFileCombo != null) bomFileCombo.Text = bom;
         }
 
         private void SaveSourceHistory(string v)
@@ -188,7 +190,6 @@ namespace BomCheck
         private void BrowseBomButton_Click(object sender, RoutedEventArgs e)
         {
             // —— 浏览文件 —— 选中 BOM 表文件
-            ClearBomOutputs();
             var dlg = new Microsoft.Win32.OpenFileDialog { Filter = StringTable.GetString17(), Title = StringTable.GetString288() };
             // 初始 = 源头文件夹；有上次记录优先预选
             if (!string.IsNullOrWhiteSpace(sourceFolderCombo.Text) && Directory.Exists(sourceFolderCombo.Text))
@@ -200,6 +201,8 @@ namespace BomCheck
             }
             if (dlg.ShowDialog() == true)
             {
+                // Only a chosen file replaces the pasted list; a cancelled dialog keeps it.
+                ClearBomOutputs();
                 SaveBomHistory(dlg.FileName);
                 SelectItemByValue(bomFileCombo, dlg.FileName);
             }
@@ -295,8 +298,9 @@ namespace BomCheck
         private void OnPreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
             // Only Ctrl alone triggers this. Ctrl+Shift+V and other combinations pass through. As
-            // a preview handler on the page, it takes Ctrl+V before any text box inside the page
-            // receives it.
+            // a preview handler on the page, it takes Ctrl+V before a text box receives it; the
+            // source, target and custom-suffix fields keep their own paste.
+            if (e.OriginalSource is TextBox && !bomFileCombo.IsKeyboardFocusWithin) return;
             if (e.Key == Key.V && System.Windows.Input.Keyboard.Modifiers == ModifierKeys.Control)
             {
                 PasteBomButton_Click(sender, e);
