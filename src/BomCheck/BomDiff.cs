@@ -45,11 +45,11 @@ namespace BomCheck
             get { return _state; }
             set { _state = value; OnPropertyChanged("State"); }
         }
-        private string _sts;
+        private string _statusText;
         public string StatusText
         {
-            get { return _sts; }
-            set { _sts = value; OnPropertyChanged("StatusText"); }
+            get { return _statusText; }
+            set { _statusText = value; OnPropertyChanged("StatusText"); }
         }
         private string _key;
         public string Key
@@ -63,23 +63,23 @@ namespace BomCheck
             get { return _name; }
             set { _name = value; OnPropertyChanged("Name"); }
         }
-        private string _os;
+        private string _oldSummary;
         public string OldSummary
         {
-            get { return _os; }
-            set { _os = value; OnPropertyChanged("OldSummary"); }
+            get { return _oldSummary; }
+            set { _oldSummary = value; OnPropertyChanged("OldSummary"); }
         }
-        private string _ns;
+        private string _newSummary;
         public string NewSummary
         {
-            get { return _ns; }
-            set { _ns = value; OnPropertyChanged("NewSummary"); }
+            get { return _newSummary; }
+            set { _newSummary = value; OnPropertyChanged("NewSummary"); }
         }
-        private string _ct;
+        private string _changeText;
         public string ChangeText
         {
-            get { return _ct; }
-            set { _ct = value; OnPropertyChanged("ChangeText"); }
+            get { return _changeText; }
+            set { _changeText = value; OnPropertyChanged("ChangeText"); }
         }
         // 逐列级别的详情（供展开行使用）
         private List<CellDiff> _cells = new List<CellDiff>();
@@ -131,12 +131,12 @@ namespace BomCheck
             var newNorm = NormMap(newT.Headers);
             var common = oldNorm.Keys.Intersect(newNorm.Keys).ToList();
 
-            // ===== 2. 修复行错位：找出实际对应的"键行"（按列名匹配，而非行号）=====
-            var repaired = FindKeyRows(oldT, newT, oldNorm, newNorm, common);
+            // ===== 2. 修复行错位：找出实际对应的"键列"（按列名匹配，而非行号）=====
+            var keyColumns = FindKeyColumns(oldT, newT, oldNorm, newNorm, common);
             // A null old key column means no column produced a single matching row, and the
             // comparison falls back to composite keys.
-            string keyOrigOld = repaired.Item1;
-            string keyOrigNew = repaired.Item2;
+            string keyOrigOld = keyColumns.Item1;
+            string keyOrigNew = keyColumns.Item2;
             bool noKeyColumn = keyOrigOld == null;
             r.KeyColumnName = (!noKeyColumn ? (keyOrigNew ?? keyOrigOld) : null) ?? StringTable.GetString14();
 
@@ -258,7 +258,7 @@ namespace BomCheck
         /// when at most 20% of the first 200 rows hold a value. For example, 40 filled out of 200
         /// is rejected, while 41 is accepted.
         /// </summary>
-        private static bool LooksLikeHeader(List<Dictionary<string, string>> rows, string col)
+        private static bool IsMostlyEmpty(List<Dictionary<string, string>> rows, string col)
         {
             if (string.IsNullOrEmpty(col) || rows.Count == 0) return true;
             int nonEmpty = 0;
@@ -332,37 +332,37 @@ namespace BomCheck
             // accepted greedily in score order alone.
             bool mutual = (long)n * m <= 250000;
 
-            var paired = new HashSet<int>();
-            var paired2 = new HashSet<int>();
-            int cnt = 0;
+            var pairedOld = new HashSet<int>();
+            var pairedNew = new HashSet<int>();
+            int pairCount = 0;
             foreach (var c in cand)
             {
                 int i = c.Item2, j = c.Item3;
-                if (paired.Contains(i) || paired2.Contains(j)) continue;
+                if (pairedOld.Contains(i) || pairedNew.Contains(j)) continue;
 
                 if (mutual)
                 {
                     // 双向最佳匹配：检查旧行 i 在未配对的新行中是否也是最优，反之亦然
-                    int bestA = -1; double bestA_val = -1;
+                    int bestNewForOld = -1; double bestNewSim = -1;
                     for (int j2 = 0; j2 < m; j2++)
                     {
-                        if (paired2.Contains(j2)) continue;
-                        if (sim[i, j2] > bestA_val) { bestA_val = sim[i, j2]; bestA = j2; }
+                        if (pairedNew.Contains(j2)) continue;
+                        if (sim[i, j2] > bestNewSim) { bestNewSim = sim[i, j2]; bestNewForOld = j2; }
                     }
-                    int bestB = -1; double bestB_val = -1;
+                    int bestOldForNew = -1; double bestOldSim = -1;
                     for (int i2 = 0; i2 < n; i2++)
                     {
-                        if (paired.Contains(i2)) continue;
-                        if (sim[i2, j] > bestB_val) { bestB_val = sim[i2, j]; bestB = i2; }
+                        if (pairedOld.Contains(i2)) continue;
+                        if (sim[i2, j] > bestOldSim) { bestOldSim = sim[i2, j]; bestOldForNew = i2; }
                     }
                     // A candidate is kept only if each side is the other's best among rows still
                     // unpaired. A pair that scores above 0.55 can still be skipped when either
                     // side has a better unpaired partner.
-                    if (bestA != j || bestB != i) continue;
+                    if (bestNewForOld != j || bestOldForNew != i) continue;
                 }
 
-                paired.Add(i);
-                paired2.Add(j);
+                pairedOld.Add(i);
+                pairedNew.Add(j);
 
                 var key = added[j].Key;
                 var oldR = removed[i].Value;
@@ -375,16 +375,16 @@ namespace BomCheck
                     row.ChangeText = StringTable.GetString105();
                 }
                 rows.Add(row);
-                cnt++;
+                pairCount++;
             }
 
             // 剔除已被配成对的行（从后往前删，避免索引错乱）
             for (int i = removed.Count - 1; i >= 0; i--)
-                if (paired.Contains(i)) removed.RemoveAt(i);
+                if (pairedOld.Contains(i)) removed.RemoveAt(i);
             for (int j = added.Count - 1; j >= 0; j--)
-                if (paired2.Contains(j)) added.RemoveAt(j);
+                if (pairedNew.Contains(j)) added.RemoveAt(j);
 
-            return cnt;
+            return pairCount;
         }
 
         /// <summary>两行配成一对时，逐列比较来确定具体状态：
@@ -407,8 +407,7 @@ namespace BomCheck
                     colsToCompare)
             };
 
-            var old = new List<string>();
-            var newList = new List<string>();
+            var changes = new List<string>();
             var rowOld = new List<string>();
             var rowNew = new List<string>();
             var cellList = new List<CellDiff>();
@@ -420,9 +419,9 @@ namespace BomCheck
                 string nv = Get(newRow, keyOrigNew);
                 if (!BomTableReader.Normalize(ov).Equals(BomTableReader.Normalize(nv), StringComparison.OrdinalIgnoreCase))
                 {
-                    old.Add((keyOrigNew ?? keyOrigOld) + StringTable.GetString66() + Trunc(ov) + StringTable.GetString106() + Trunc(nv));
+                    changes.Add((keyOrigNew ?? keyOrigOld) + StringTable.GetString66() + Trunc(ov) + StringTable.GetString106() + Trunc(nv));
                     rowOld.Add((keyOrigNew ?? keyOrigOld) + StringTable.GetString66() + Trunc(ov));
-                    rowNew.Add((keyOrigNew ?? keyOrigNew ?? keyOrigOld) + StringTable.GetString66() + Trunc(nv));
+                    rowNew.Add((keyOrigNew ?? keyOrigOld) + StringTable.GetString66() + Trunc(nv));
                     cellList.Add(new CellDiff
                     {
                         Col = keyOrigNew ?? keyOrigOld,
@@ -438,12 +437,12 @@ namespace BomCheck
                 // The matching new column is looked up by normalized header name, so differences
                 // in spacing, case or the ignored characters do not break the lookup. If no header
                 // matches, the old column name is used as is.
-                string nCol = FindCol(newT.Headers, oCol, oldT.Headers);
+                string nCol = FindCol(newT.Headers, oCol);
                 string ov = Get(oldRow, oCol);
                 string nv = Get(newRow, nCol ?? oCol);
                 if (!BomTableReader.Normalize(ov).Equals(BomTableReader.Normalize(nv), StringComparison.OrdinalIgnoreCase))
                 {
-                    old.Add(oCol + StringTable.GetString66() + Trunc(ov) + StringTable.GetString106() + Trunc(nv));
+                    changes.Add(oCol + StringTable.GetString66() + Trunc(ov) + StringTable.GetString106() + Trunc(nv));
                     rowOld.Add(oCol + StringTable.GetString66() + Trunc(ov));
                     rowNew.Add(oCol + StringTable.GetString66() + Trunc(nv));
                     cellList.Add(new CellDiff
@@ -459,7 +458,7 @@ namespace BomCheck
             // 差异单元格明细，供 Cells 使用
             row.Cells = cellList;
 
-            if (old.Count > 0)
+            if (changes.Count > 0)
             {
                 row.State = StringTable.GetString25();                      // 【修改】
                 row.StatusText = StringTable.GetString37();
@@ -467,8 +466,8 @@ namespace BomCheck
                 // 6. When there are more, ChangeText appends the total count.
                 row.OldSummary = string.Join(StringTable.GetString71(), rowOld.Take(3));
                 row.NewSummary = string.Join(StringTable.GetString71(), rowNew.Take(3));
-                row.ChangeText = string.Join(StringTable.GetString71(), old.Take(6))
-                               + (old.Count > 6 ? StringTable.GetString107() + old.Count + StringTable.GetString91() : StringTable.GetString14());
+                row.ChangeText = string.Join(StringTable.GetString71(), changes.Take(6))
+                               + (changes.Count > 6 ? StringTable.GetString107() + changes.Count + StringTable.GetString91() : StringTable.GetString14());
             }
             else
             {
@@ -478,8 +477,8 @@ namespace BomCheck
 
             // 名称字段：保留展示（不参与匹配）
             string displayCol = newRow != null ? nameColNew : nameColOld;
-            var  dispRow =  (newRow ?? oldRow);
-            if (!string.IsNullOrEmpty(displayCol) && dispRow!= null) row.Name = Get(dispRow, displayCol);
+            var dispRow = newRow ?? oldRow;
+            if (!string.IsNullOrEmpty(displayCol) && dispRow != null) row.Name = Get(dispRow, displayCol);
 
             return row;
         }
@@ -493,14 +492,14 @@ namespace BomCheck
             {
                 r.State = StringTable.GetString23();
                 r.StatusText = StringTable.GetString35();
-                r.NewSummary = Sum(row, colsToCompare, displayCol);
+                r.NewSummary = SummarizeRow(row, colsToCompare, displayCol);
                 r.ChangeText = StringTable.GetString108();
             }
             else
             {
                 r.State = StringTable.GetString24();
                 r.StatusText = StringTable.GetString36();
-                r.OldSummary = Sum(row, colsToCompare, displayCol);
+                r.OldSummary = SummarizeRow(row, colsToCompare, displayCol);
                 r.ChangeText = StringTable.GetString109();
             }
 
@@ -587,7 +586,7 @@ namespace BomCheck
             }
             return sb.ToString();
         }
-        private static string FindCol(List<string> headers, string col, List<string> unused)
+        private static string FindCol(List<string> headers, string col)
         {
             string norm = NormStr(col);
             foreach (var c in headers) if (NormStr(c) == norm) return c;
@@ -639,7 +638,7 @@ namespace BomCheck
             return dict;
         }
 
-        private static double GoodHint(List<Dictionary<string, string>> rows, string col)
+        private static double DistinctRatio(List<Dictionary<string, string>> rows, string col)
         {
             if (string.IsNullOrEmpty(col) || rows.Count == 0) return 0;
             int total = 0;
@@ -661,7 +660,7 @@ namespace BomCheck
         /// 选出"键列"：若两张表在该列都找到能交上的实际对应列，则返回
         /// (旧表键列原始列名, 新表键列原始列名)；否则返回 (null, null)。
         /// </summary>
-        private static Tuple<string, string> FindKeyRows(BomTable oldT, BomTable newT,
+        private static Tuple<string, string> FindKeyColumns(BomTable oldT, BomTable newT,
             Dictionary<string, string> oldNorm, Dictionary<string, string> newNorm,
             List<string> common)
         {
@@ -674,7 +673,7 @@ namespace BomCheck
             {
                 string oCand = oldNorm[onk];
                 string nCand = newNorm[onk];
-                if (LooksLikeHeader(oldT.Rows, oCand) || LooksLikeHeader(newT.Rows, nCand)) continue;
+                if (IsMostlyEmpty(oldT.Rows, oCand) || IsMostlyEmpty(newT.Rows, nCand)) continue;
 
                 var oldCounts = Counts(oldT.Rows, oCand);
                 var newCounts = Counts(newT.Rows, nCand);
@@ -684,18 +683,18 @@ namespace BomCheck
                 double matchRows = 0;
                 foreach (var kv in oldCounts)
                 {
-                    int cnt2;
-                    if (!newCounts.TryGetValue(kv.Key, out cnt2)) continue;
+                    int newCount;
+                    if (!newCounts.TryGetValue(kv.Key, out newCount)) continue;
                     // Each shared value contributes the smaller of its two counts. For example, a
                     // value seen 3 times in the old table and 2 times in the new one adds 2, so a
                     // single old row is never counted twice against one new row.
-                    matchRows += Math.Min(kv.Value, cnt2);
+                    matchRows += Math.Min(kv.Value, newCount);
                 }
                 // 完全没有匹配：说明不是有效的键列，跳过
                 if (matchRows < 1) continue;
 
-                double oldHint = GoodHint(oldT.Rows, oCand);
-                double newHint = GoodHint(newT.Rows, nCand);
+                double oldHint = DistinctRatio(oldT.Rows, oCand);
+                double newHint = DistinctRatio(newT.Rows, nCand);
                 double score = Math.Min(oldHint, newHint);
                 // 优先看能对上的数量；数量相同时再看缩内容质量
                 if (matchRows > best + 1e-9 ||
@@ -718,7 +717,7 @@ namespace BomCheck
         }
 
         /// <summary>按列名（非按位置）组装行的人类可读关键摘要</summary>
-        private static string Sum(Dictionary<string, string> row, List<string> cols, string preferCol)
+        private static string SummarizeRow(Dictionary<string, string> row, List<string> cols, string preferCol)
         {
             if (row == null) return StringTable.GetString14();
             var show = new List<string>();
