@@ -398,23 +398,22 @@ namespace BomCheck
             // While loading, item changes must not update select-all one by one. The state is
             // synced once afterwards.
             _loadingFormats = true;
-            try {
-            System.ValueTuple<string[], string> rawTuple = FormatRegistry.LoadSettings();
-            string[] generated = rawTuple.Item1;
-            string custom = rawTuple.Item2;
-            // Saved keys are matched exactly. A saved key with different casing or spacing leaves
-            // its box unchecked.
-            var keySet = new HashSet<string>(generated);
-            ExtensionGroup1CheckBox.IsChecked = keySet.Contains(StringTable.GetString297());
-            ExtensionGroup2CheckBox.IsChecked = keySet.Contains(StringTable.GetString298());
-            ExtensionGroup3CheckBox.IsChecked = keySet.Contains(StringTable.GetString299());
-            ExtensionGroup4CheckBox.IsChecked = keySet.Contains(StringTable.GetString300());
-            ExtensionGroup5CheckBox.IsChecked = keySet.Contains(StringTable.GetString301());
-            ExtensionGroup6CheckBox.IsChecked = keySet.Contains(StringTable.GetString302());
-            ExtensionGroup7CheckBox.IsChecked = keySet.Contains(StringTable.GetString303());
-            ExtensionGroup8CheckBox.IsChecked = keySet.Contains(StringTable.GetString304());
-            ExtensionGroup9CheckBox.IsChecked = keySet.Contains(StringTable.GetString305());
-            patternTextBox.Text = custom ?? StringTable.GetString14();
+            try
+            {
+                var (savedExts, customExts) = FormatRegistry.LoadSettings();
+                // Saved keys are matched exactly. A saved key with different casing or spacing
+                // leaves its box unchecked.
+                var keySet = new HashSet<string>(savedExts);
+                ExtensionGroup1CheckBox.IsChecked = keySet.Contains(StringTable.GetString297());
+                ExtensionGroup2CheckBox.IsChecked = keySet.Contains(StringTable.GetString298());
+                ExtensionGroup3CheckBox.IsChecked = keySet.Contains(StringTable.GetString299());
+                ExtensionGroup4CheckBox.IsChecked = keySet.Contains(StringTable.GetString300());
+                ExtensionGroup5CheckBox.IsChecked = keySet.Contains(StringTable.GetString301());
+                ExtensionGroup6CheckBox.IsChecked = keySet.Contains(StringTable.GetString302());
+                ExtensionGroup7CheckBox.IsChecked = keySet.Contains(StringTable.GetString303());
+                ExtensionGroup8CheckBox.IsChecked = keySet.Contains(StringTable.GetString304());
+                ExtensionGroup9CheckBox.IsChecked = keySet.Contains(StringTable.GetString305());
+                patternTextBox.Text = customExts ?? StringTable.GetString14();
             }
             finally { _loadingFormats = false; }
             // This is called after the flag is cleared so that select-all reflects the loaded

@@ -17,10 +17,10 @@ namespace App.Imaging
         internal const string CheckedFormatsName = "CheckedFormats";
 
         /// <summary>
-        /// Never throws: any registry failure yields an empty list and the default URL, so callers
-        /// need no try/catch.
+        /// Never throws: any registry failure yields an empty list and the default custom
+        /// extensions, so callers need no try/catch.
         /// </summary>
-        public static (string[] Exts, string ServerUrl) LoadSettings()
+        public static (string[] Exts, string CustomExts) LoadSettings()
         {
             try
             {
@@ -39,16 +39,16 @@ namespace App.Imaging
                     }
                 }
 
-                var url = StringTable.GetString14();
+                var customExts = StringTable.GetString14();
                 // The second key is read even when the first is absent; each value falls back to
                 // its default independently.
                 using (var key2 = Registry.CurrentUser.OpenSubKey(StringTable.GetString267()))
                 {
                     if (key2 != null)
-                        url = key2.GetValue(StringTable.GetString268()) as string ?? StringTable.GetString14();
+                        customExts = key2.GetValue(StringTable.GetString268()) as string ?? StringTable.GetString14();
                 }
 
-                return (exts, url);
+                return (exts, customExts);
             }
             catch
             {
@@ -60,7 +60,7 @@ namespace App.Imaging
         /// Null extensions are saved as an empty list; all exceptions are swallowed, so a failed
         /// save is silent.
         /// </summary>
-        public static void SaveSettings(string[] exts, string serverUrl)
+        public static void SaveSettings(string[] exts, string customExts)
         {
             try
             {
@@ -73,7 +73,7 @@ namespace App.Imaging
 
                 using (var key2 = Registry.CurrentUser.CreateSubKey(StringTable.GetString267()))
                 {
-                    key2?.SetValue(StringTable.GetString268(), serverUrl ?? StringTable.GetString14());
+                    key2?.SetValue(StringTable.GetString268(), customExts ?? StringTable.GetString14());
                 }
             }
             catch
