@@ -202,13 +202,13 @@ namespace BomCheck
             if (dlg.ShowDialog() == true)
             {
                 // Only a chosen file replaces the pasted list; a cancelled dialog keeps it.
-                ClearBomOutputs();
+                ClearPastedBom();
                 SaveBomHistory(dlg.FileName);
                 SelectItemByValue(bomFileCombo, dlg.FileName);
             }
         }
 
-        private void ClearBomOutputs()
+        private void ClearPastedBom()
         {
             _pastedBomNames = null;
             for (int i = _bomHistory.Count - 1; i >= 0; i--)
@@ -266,7 +266,7 @@ namespace BomCheck
                     }
                 }
                 // 下拉显示「剪贴板粘贴」虚拟路径
-                ClearBomOutputs();
+                ClearPastedBom();
                 _pastedBomNames = names;
                 _bomHistory.Insert(0, StringTable.GetString289());
                 SelectItemByValue(bomFileCombo, StringTable.GetString289());
@@ -330,13 +330,13 @@ namespace BomCheck
             }
             // As with browsing, a new BOM file drops the pasted list. Unsupported files return
             // earlier so the current input stays as it is.
-            ClearBomOutputs();
+            ClearPastedBom();
             SaveBomHistory(fileName);
             SelectItemByValue(bomFileCombo, fileName);
         }
 
         private string GetSrcAddr() { return GetComboText(sourceFolderCombo); }
-        private string Get目标SrcAddr() { return GetComboText(outputFolderCombo); }
+        private string GetTargetAddr() { return GetComboText(outputFolderCombo); }
         private string GetBomAddr() { return GetComboText(bomFileCombo); }
 
         private static string GetComboText(ComboBox cb)
@@ -344,12 +344,12 @@ namespace BomCheck
             // The selected history item takes priority over typed text. StartButton_Click reads
             // the Text property directly instead.
             string sel = cb?.SelectedItem as string;
-            if (sel != null && !string.IsNullOrEmpty(sel)) return sel.Trim();
+            if (!string.IsNullOrEmpty(sel)) return sel.Trim();
             if (!string.IsNullOrEmpty(cb?.Text)) return cb.Text.Trim();
             return StringTable.GetString14();
         }
         private void OpenSourceFolder_Click(object sender, RoutedEventArgs e) { ShellLauncher.OpenContainingFolder(GetSrcAddr()); }
-        private void OpenOutputFolder_Click(object sender, RoutedEventArgs e) { ShellLauncher.OpenContainingFolder(Get目标SrcAddr()); }
+        private void OpenOutputFolder_Click(object sender, RoutedEventArgs e) { ShellLauncher.OpenContainingFolder(GetTargetAddr()); }
         private void OpenBomFolder_Click(object sender, RoutedEventArgs e) { ShellLauncher.OpenFile(GetBomAddr()); }
 
         private void OnExtensionCheckChanged(object sender, RoutedEventArgs e)
@@ -542,7 +542,7 @@ namespace BomCheck
 
             // The dispatcher is called from the UI thread here, so the progress bar is shown
             // before the background work starts.
-            Dispatcher.Invoke(new Action(ShowProgressStart), DispatcherPriority.Background);
+            Dispatcher.Invoke(ShowProgressStart, DispatcherPriority.Background);
             AuditLogger.Write(StringTable.GetString597(), string.Format(StringTable.GetString635(), modeText, bomKeys.Count, extensionFilter.Count, mode, usePasted ? StringTable.GetString636() : bomPath));
             Debug.WriteLine(string.Format(StringTable.GetString637(), bomKeys.Count, extensionFilter.Count, modeText));
             List<PresetTarget> presetTargetList = GetPresetTargets();
@@ -577,11 +577,9 @@ namespace BomCheck
                         // after 50 and 0.9 after 100. The last key always reports, even when the
                         // count is not a multiple of 50.
                         double progressValue = bomKeys.Count > 0 ? (double)processed / bomKeys.Count * 0.9 : 0d;
-                        ProgressBar progressTarget = progressBar;
-                        // progressBar is captured into a local first so the lambda reads a fixed
-                        // reference. Dispatcher.Invoke blocks the worker until the UI thread has
-                        // applied the value.
-                        Dispatcher.Invoke(() => { if (progressTarget != null) progressTarget.Value = progressValue; }, DispatcherPriority.Background);
+                        // Dispatcher.Invoke blocks the worker until the UI thread has applied the
+                        // value.
+                        Dispatcher.Invoke(() => { if (progressBar != null) progressBar.Value = progressValue; }, DispatcherPriority.Background);
                     }
                     // Each cell dictionary uses the same case-insensitive comparer as the grid
                     // converters and the exports, which look up cells by label.
@@ -700,7 +698,7 @@ namespace BomCheck
                 // The token only stops Task.Run from starting the work. Once RunGather runs,
                 // cancellation works only through the IsCancellationRequested check inside the
                 // loop.
-                await Task.Run(new Action(RunGather), cts.Token);
+                await Task.Run(RunGather, cts.Token);
             }
             catch (OperationCanceledException)
             {
@@ -715,7 +713,7 @@ namespace BomCheck
                 // FinishGather runs on every path, including after an exception, so the table
                 // always shows whatever jobRows collected. History and settings are saved
                 // afterwards, and their failures are swallowed so that _isRunning is always reset.
-                Dispatcher.Invoke(new Action(FinishGather));
+                Dispatcher.Invoke(FinishGather);
                 try
                 {
                     SaveSourceHistory(sourceFolder);
