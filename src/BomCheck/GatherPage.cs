@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
@@ -44,11 +45,11 @@ namespace BomCheck
         private List<string> _pastedBomNames;    // 剪贴板粘贴得到的 BOM 文件名
         private const string PasteBomLabel = "剪贴板粘贴";
         private static readonly PresetTarget[] Presets;
-        private readonly System.Collections.ObjectModel.ObservableCollection<GatherRow> _rows = new System.Collections.ObjectModel.ObservableCollection<GatherRow>();
+        private readonly ObservableCollection<GatherRow> _rows = new ObservableCollection<GatherRow>();
         // 输入历史：源头 / 目标 / BOM 表下拉数据源
-        private readonly System.Collections.ObjectModel.ObservableCollection<string> _srcHistory = new System.Collections.ObjectModel.ObservableCollection<string>();
-        private readonly System.Collections.ObjectModel.ObservableCollection<string> _dstHistory = new System.Collections.ObjectModel.ObservableCollection<string>();
-        private readonly System.Collections.ObjectModel.ObservableCollection<string> _bomHistory = new System.Collections.ObjectModel.ObservableCollection<string>();
+        private readonly ObservableCollection<string> _srcHistory = new ObservableCollection<string>();
+        private readonly ObservableCollection<string> _dstHistory = new ObservableCollection<string>();
+        private readonly ObservableCollection<string> _bomHistory = new ObservableCollection<string>();
         // 当前结果表的格式列
         private List<string> _headers = new List<string>();
 
@@ -190,7 +191,7 @@ namespace BomCheck
         private void BrowseBomButton_Click(object sender, RoutedEventArgs e)
         {
             // —— 浏览文件 —— 选中 BOM 表文件
-            var dlg = new Microsoft.Win32.OpenFileDialog { Filter = StringTable.GetString17(), Title = StringTable.GetString288() };
+            var dlg = new OpenFileDialog { Filter = StringTable.GetString17(), Title = StringTable.GetString288() };
             // 初始 = 源头文件夹；有上次记录优先预选
             if (!string.IsNullOrWhiteSpace(sourceFolderCombo.Text) && Directory.Exists(sourceFolderCombo.Text))
                 dlg.InitialDirectory = sourceFolderCombo.Text;
@@ -225,14 +226,14 @@ namespace BomCheck
                 // and CSV is used only if that is empty. Clipboard exceptions are ignored so that
                 // a busy clipboard falls through to the "empty" message.
                 string text = StringTable.GetString14();
-                try { text = Clipboard.GetText(System.Windows.TextDataFormat.UnicodeText); } catch { }
+                try { text = Clipboard.GetText(TextDataFormat.UnicodeText); } catch { }
                 if (string.IsNullOrWhiteSpace(text))
                 {
                     try { text = Clipboard.GetText(TextDataFormat.CommaSeparatedValue); } catch { }
                 }
                 if (string.IsNullOrWhiteSpace(text))
                 {
-                    System.Windows.MessageBox.Show(StringTable.GetString115(), StringTable.GetString47(), System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Information);
+                    MessageBox.Show(StringTable.GetString115(), StringTable.GetString47(), MessageBoxButton.OK, MessageBoxImage.Information);
                     return;
                 }
                 var t = BomTableReader.ReadFromText(text, StringTable.GetString289());
@@ -240,7 +241,7 @@ namespace BomCheck
                 // table shows the generic text.
                 if (t == null || t.Rows.Count == 0 || !string.IsNullOrEmpty(t.Error))
                 {
-                    System.Windows.MessageBox.Show(string.IsNullOrEmpty(t?.Error) ? StringTable.GetString290() : t.Error, StringTable.GetString291(), System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
+                    MessageBox.Show(string.IsNullOrEmpty(t?.Error) ? StringTable.GetString290() : t.Error, StringTable.GetString291(), MessageBoxButton.OK, MessageBoxImage.Warning);
                     return;
                 }
                 int keyIdx = t.KeyColumnIndex;
@@ -291,17 +292,17 @@ namespace BomCheck
             }
             catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(StringTable.GetString295() + ex.Message, StringTable.GetString58(), System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                MessageBox.Show(StringTable.GetString295() + ex.Message, StringTable.GetString58(), MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
 
-        private void OnPreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
+        private void OnPreviewKeyDown(object sender, KeyEventArgs e)
         {
             // Only Ctrl alone triggers this. Ctrl+Shift+V and other combinations pass through. As
             // a preview handler on the page, it takes Ctrl+V before a text box receives it; the
             // source, target and custom-suffix fields keep their own paste.
             if (e.OriginalSource is TextBox && !bomFileCombo.IsKeyboardFocusWithin) return;
-            if (e.Key == Key.V && System.Windows.Input.Keyboard.Modifiers == ModifierKeys.Control)
+            if (e.Key == Key.V && Keyboard.Modifiers == ModifierKeys.Control)
             {
                 PasteBomButton_Click(sender, e);
                 e.Handled = true;
@@ -311,21 +312,21 @@ namespace BomCheck
         private void BomCombo_PreviewDragOver(object sender, DragEventArgs e)
         {
             // —— 拖入 BOM 表文件 ——
-            e.Effects = e.Data.GetDataPresent(System.Windows.DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
+            e.Effects = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
             e.Handled = true;
         }
 
         private void BomCombo_PreviewDrop(object sender, DragEventArgs e)
         {
-            if (!e.Data.GetDataPresent(System.Windows.DataFormats.FileDrop)) return;
-            string[] files = e.Data.GetData(System.Windows.DataFormats.FileDrop) as string[];
+            if (!e.Data.GetDataPresent(DataFormats.FileDrop)) return;
+            string[] files = e.Data.GetData(DataFormats.FileDrop) as string[];
             if (files == null || files.Length == 0) return;
             // Only the first dropped file is used.
             string fileName = files[0];
             if (!BomTableReader.IsSupported(fileName))
             {
                 // 不支持的文件类型 → 提示，不修改已有输入
-                System.Windows.MessageBox.Show(StringTable.GetString18() + fileName + StringTable.GetString296(), StringTable.GetString20(), System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
+                MessageBox.Show(StringTable.GetString18() + fileName + StringTable.GetString296(), StringTable.GetString20(), MessageBoxButton.OK, MessageBoxImage.Warning);
                 return;
             }
             // As with browsing, a new BOM file drops the pasted list. Unsupported files return
@@ -829,10 +830,10 @@ namespace BomCheck
         private DataGridTemplateColumn CreateStatusColumn(string label)
         {
             var column = new DataGridTemplateColumn { Header = label, MinWidth = 64, Width = new DataGridLength(1, DataGridLengthUnitType.Star) };
-            var border = new FrameworkElementFactory(typeof(System.Windows.Controls.Border));
+            var border = new FrameworkElementFactory(typeof(Border));
             // Each template gets its column label as the converter parameter, so one converter
             // type can serve every format column.
-            border.SetBinding(System.Windows.Controls.Border.BackgroundProperty, new Binding { Converter = new GatherCellBgConverter(), ConverterParameter = label });
+            border.SetBinding(Border.BackgroundProperty, new Binding { Converter = new GatherCellBgConverter(), ConverterParameter = label });
             var text = new FrameworkElementFactory(typeof(TextBlock));
             text.SetValue(TextBlock.TextAlignmentProperty, TextAlignment.Center);
             text.SetValue(FrameworkElement.VerticalAlignmentProperty, System.Windows.VerticalAlignment.Center);
