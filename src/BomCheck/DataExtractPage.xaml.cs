@@ -50,7 +50,7 @@ namespace BomCheck
         private List<BomTable> refTables = new List<BomTable>();
         private List<BomTable> sourceTables = new List<BomTable>();
         private readonly List<string> resultColumns = new List<string>();
-        private string colorSheetFilter = StringTable.GetString34();
+        private string sheetFilter = StringTable.GetString34();
 
         public DataExtractPage()
         {
@@ -59,14 +59,14 @@ namespace BomCheck
             // detected header index to 0..19 before selecting it.
             for (int i = 1; i <= 20; i++)
             {
-                FirstSheetCombo.Items.Add(i);
-                SecondSheetCombo.Items.Add(i);
+                RefHeaderRowCombo.Items.Add(i);
+                SourceHeaderRowCombo.Items.Add(i);
             }
-            FirstSheetCombo.SelectedIndex = 0;
-            SecondSheetCombo.SelectedIndex = 0;
+            RefHeaderRowCombo.SelectedIndex = 0;
+            SourceHeaderRowCombo.SelectedIndex = 0;
 
-            FirstFileCombo.ItemsSource = refHistory;
-            SecondFileCombo.ItemsSource = sourceHistory;
+            RefFileCombo.ItemsSource = refHistory;
+            SourceFileCombo.ItemsSource = sourceHistory;
             LoadHistory();
         }
 
@@ -77,8 +77,8 @@ namespace BomCheck
             foreach (string p in RecentPaths.GetRecentPaths(StringTable.GetString188())) refHistory.Add(p);
             sourceHistory.Clear();
             foreach (string p in RecentPaths.GetRecentPaths(StringTable.GetString189())) sourceHistory.Add(p);
-            if (refHistory.Count > 0) SetPath(FirstFileCombo, refHistory[0]);
-            if (sourceHistory.Count > 0) SetPath(SecondFileCombo, sourceHistory[0]);
+            if (refHistory.Count > 0) SetPath(RefFileCombo, refHistory[0]);
+            if (sourceHistory.Count > 0) SetPath(SourceFileCombo, sourceHistory[0]);
         }
 
         private void AddRefHistory(string path)
@@ -126,8 +126,8 @@ namespace BomCheck
             }
         }
 
-        private string RefPath() => ComboText(FirstFileCombo);
-        private string SourcePath() => ComboText(SecondFileCombo);
+        private string RefPath() => ComboText(RefFileCombo);
+        private string SourcePath() => ComboText(SourceFileCombo);
 
         private static string ComboText(ComboBox combo)
         {
@@ -147,7 +147,7 @@ namespace BomCheck
             {
                 lastRefFile = path;
                 AddRefHistory(path);
-                SetPath(FirstFileCombo, path);
+                SetPath(RefFileCombo, path);
                 LoadRefFile(-1);
             }
         }
@@ -159,7 +159,7 @@ namespace BomCheck
             {
                 lastSourceFile = path;
                 AddSourceHistory(path);
-                SetPath(SecondFileCombo, path);
+                SetPath(SourceFileCombo, path);
                 LoadSourceFile(-1);
             }
         }
@@ -212,7 +212,7 @@ namespace BomCheck
             {
                 lastRefFile = path;
                 AddRefHistory(path);
-                SetPath(FirstFileCombo, path);
+                SetPath(RefFileCombo, path);
                 LoadRefFile(-1);
                 e.Handled = true;
             }
@@ -232,7 +232,7 @@ namespace BomCheck
             {
                 lastSourceFile = path;
                 AddSourceHistory(path);
-                SetPath(SecondFileCombo, path);
+                SetPath(SourceFileCombo, path);
                 LoadSourceFile(-1);
                 e.Handled = true;
             }
@@ -247,7 +247,7 @@ namespace BomCheck
             // selection does not trigger a second load.
             if (suppressChange || string.IsNullOrEmpty(lastRefFile) || !File.Exists(lastRefFile)) return;
             int row = 1;
-            if (FirstSheetCombo.SelectedItem != null) int.TryParse(FirstSheetCombo.SelectedItem.ToString(), out row);
+            if (RefHeaderRowCombo.SelectedItem != null) int.TryParse(RefHeaderRowCombo.SelectedItem.ToString(), out row);
             // The combo shows 1-based row numbers; the reader receives a 0-based index. A failed
             // parse leaves row at 0, which passes -1 and asks the reader to detect the header row.
             LoadRefFile(row - 1);
@@ -257,7 +257,7 @@ namespace BomCheck
         {
             if (suppressChange || string.IsNullOrEmpty(lastSourceFile) || !File.Exists(lastSourceFile)) return;
             int row = 1;
-            if (SecondSheetCombo.SelectedItem != null) int.TryParse(SecondSheetCombo.SelectedItem.ToString(), out row);
+            if (SourceHeaderRowCombo.SelectedItem != null) int.TryParse(SourceHeaderRowCombo.SelectedItem.ToString(), out row);
             LoadSourceFile(row - 1);
         }
 
@@ -277,8 +277,8 @@ namespace BomCheck
                 return;
             }
 
-            FillHeaderCombo(FirstKeyCombo, refTables);
-            AutoSelectId(FirstKeyCombo, refTables);
+            FillHeaderCombo(RefKeyCombo, refTables);
+            AutoSelectId(RefKeyCombo, refTables);
 
             // Only when the header row was auto-detected (-1) is the picker moved to the detected
             // row. When the user chose a row, the picker already shows it and is left alone.
@@ -287,7 +287,7 @@ namespace BomCheck
                 suppressChange = true;
                 // Clamped to the 20 picker entries: a detected index of 25 selects row 20, and a
                 // negative index selects row 1.
-                try { FirstSheetCombo.SelectedIndex = Math.Max(0, Math.Min(19, refTable.HeaderRowIndex)); }
+                try { RefHeaderRowCombo.SelectedIndex = Math.Max(0, Math.Min(19, refTable.HeaderRowIndex)); }
                 finally { suppressChange = false; }
             }
 
@@ -309,13 +309,13 @@ namespace BomCheck
                 return;
             }
 
-            FillHeaderCombo(SecondKeyCombo, sourceTables);
-            AutoSelectId(SecondKeyCombo, sourceTables);
+            FillHeaderCombo(SourceKeyCombo, sourceTables);
+            AutoSelectId(SourceKeyCombo, sourceTables);
 
             if (preferredHeaderRow < 0)
             {
                 suppressChange = true;
-                try { SecondSheetCombo.SelectedIndex = Math.Max(0, Math.Min(19, sourceTable.HeaderRowIndex)); }
+                try { SourceHeaderRowCombo.SelectedIndex = Math.Max(0, Math.Min(19, sourceTable.HeaderRowIndex)); }
                 finally { suppressChange = false; }
             }
 
@@ -497,12 +497,11 @@ namespace BomCheck
                 if (refTables.Count == 0) { MessageBox.Show(StringTable.GetString206(), StringTable.GetString47()); return; }
                 if (sourceTables.Count == 0) { MessageBox.Show(StringTable.GetString207(), StringTable.GetString47()); return; }
 
-                string refKeyName = ComboValue(FirstKeyCombo);
-                string sourceKeyName = ComboValue(SecondKeyCombo);
-                // Despite the variable name, a checked "Keep existing values" makes the merge fill
-                // only target cells that are blank or whitespace; non-blank target values are
-                // kept.
-                bool overwriteBlank = PreserveExistingCheckBox.IsChecked.GetValueOrDefault();
+                string refKeyName = ComboValue(RefKeyCombo);
+                string sourceKeyName = ComboValue(SourceKeyCombo);
+                // A checked "Keep existing values" makes the merge fill only target cells that are
+                // blank or whitespace; non-blank target values are kept.
+                bool fillBlanksOnly = PreserveExistingCheckBox.IsChecked.GetValueOrDefault();
 
                 // Build reference lookup from ALL reference sheets (sheet-local match column).
                 var referenceByKey = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
@@ -517,9 +516,7 @@ namespace BomCheck
                         // sheet, and the first row seen for a key wins. Later sheets never replace
                         // it.
                         if (!referenceRow.TryGetValue(refField, out string v0)) continue;
-                        string key = StringTable.GetString14();
-                        if (v0 != null) key = v0;
-                        key = key.Trim().ToUpperInvariant(); if (key.Length == 0) continue;
+                        string key = (v0 ?? StringTable.GetString14()).Trim().ToUpperInvariant(); if (key.Length == 0) continue;
                         if (!referenceByKey.ContainsKey(key))
                             referenceByKey[key] = referenceRow;   // first reference wins
                     }
@@ -546,15 +543,10 @@ namespace BomCheck
 
                 // Reference-only fields shown after the target columns.
                 var refOnlyFields = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-                // The outer loop does not use t; because refOnlyFields is a set, repeating the
-                // inner scan adds nothing new.
-                foreach (var t in sourceTables)
-                {
-                    foreach (var rs in refTables)
-                        foreach (string h in rs.Headers)
-                            if (!string.IsNullOrEmpty(h) && !targetSet.Contains(h))
-                                refOnlyFields.Add(h);
-                }
+                foreach (var rs in refTables)
+                    foreach (string h in rs.Headers)
+                        if (!string.IsNullOrEmpty(h) && !targetSet.Contains(h))
+                            refOnlyFields.Add(h);
 
                 var refOnlyStringSw = Stopwatch.StartNew();
                 var resultCols = new List<string>(targetCols);
@@ -592,9 +584,9 @@ namespace BomCheck
                 for (int ti = 0; ti < sourceTables.Count; ti++)
                 {
                     var st = sourceTables[ti];
-                    string tKeyField = ResolveMatchColumn(st, sourceKeyName);
+                    string targetKeyField = ResolveMatchColumn(st, sourceKeyName);
 
-                    int m = 0, u = 0;
+                    int sheetMatched = 0, sheetUnmatched = 0;
                     foreach (var sourceValues in st.Rows)
                     {
                         var newRow = table.NewRow();
@@ -605,12 +597,9 @@ namespace BomCheck
                         foreach (string h in st.Headers)
                         {
                             if (string.IsNullOrEmpty(h)) continue;
-                            string value, targetFieldValue;
                             // A header missing from the row dictionary, or holding a null value,
                             // is stored as empty text in both the cell and the snapshot.
-                            if (!sourceValues.TryGetValue(h, out value)) targetFieldValue = StringTable.GetString14();
-                            else targetFieldValue = value ?? StringTable.GetString14();
-                            value = targetFieldValue;
+                            if (!sourceValues.TryGetValue(h, out string value) || value == null) value = StringTable.GetString14();
                             newRow[h] = value;
                             // original is captured before any reference value is applied, so it
                             // keeps the target's values as read.
@@ -622,13 +611,13 @@ namespace BomCheck
                         // Same normalisation as the reference index (trim, upper-case). A row
                         // whose sheet lacks the key column gets an empty key and is counted as
                         // unmatched.
-                        string key = sourceValues.TryGetValue(tKeyField, out rawKey)
+                        string key = sourceValues.TryGetValue(targetKeyField, out rawKey)
                             ? (rawKey ?? StringTable.GetString14()).Trim().ToUpperInvariant() : StringTable.GetString14();
 
                         Dictionary<string, string> referenceRow;
                         if (!string.IsNullOrEmpty(key) && referenceByKey.TryGetValue(key, out referenceRow))
                         {
-                            matched++; m++;
+                            matched++; sheetMatched++;
                             foreach (string rf in resultCols)
                             {
                                 // Infrastructure-labelled columns keep the target's own values
@@ -647,7 +636,7 @@ namespace BomCheck
                                     // Example with "Keep existing values" checked: target "" and
                                     // reference "X" gives "X"; target "Y" and reference "X" keeps
                                     // "Y". Unchecked, both cases give "X".
-                                    newRow[rf] = overwriteBlank
+                                    newRow[rf] = fillBlanksOnly
                                         ? (string.IsNullOrWhiteSpace(cur) ? rv : cur)
                                         : rv;
                                 }
@@ -658,7 +647,7 @@ namespace BomCheck
                         }
                         else
                         {
-                            unmatched++; u++;
+                            unmatched++; sheetUnmatched++;
                             newRow[StringTable.GetString213()] = StringTable.GetString217();
                             newRow[StringTable.GetString215()] = null;
                         }
@@ -672,9 +661,8 @@ namespace BomCheck
                     // A per-sheet matched/unmatched line is added only when there are several
                     // sheets or the sheet has a name.
                     if (sourceTables.Count > 1 || !string.IsNullOrEmpty(st.SheetName))
-                        unmatchedLines.AppendLine(string.Format(StringTable.GetString219(), st.SheetName, m, u));
-                    // Equal to ti + 1, because sheets are distinct table objects.
-                    int done = sourceTables.IndexOf(st) + 1;
+                        unmatchedLines.AppendLine(string.Format(StringTable.GetString219(), st.SheetName, sheetMatched, sheetUnmatched));
+                    int done = ti + 1;
                     // Progress covers 0.35 to 0.95 across target sheets. With 3 sheets it reads
                     // 0.55, 0.75 and then 0.95, before being set to 1.0 at the end.
                     double pct = 0.35 + 0.60 * done / Math.Max(1, sourceTables.Count);
@@ -688,7 +676,7 @@ namespace BomCheck
                 // adds the row-number column to resultData.
                 ResultGrid.ItemsSource = table.DefaultView;
                 BuildSheetChips();
-                RebuildResultGridColumns(colorSheetFilter);
+                RebuildResultGridColumns(sheetFilter);
 
                 var sb = new StringBuilder();
                 sb.AppendLine(string.Format(StringTable.GetString220(),
@@ -732,13 +720,13 @@ namespace BomCheck
 
             // With a single sheet, that sheet becomes the active filter, so the grid shows its own
             // header order instead of the combined view.
-            colorSheetFilter = ordered.Count == 1 ? ordered[0] : StringTable.GetString34();
+            sheetFilter = ordered.Count == 1 ? ordered[0] : StringTable.GetString34();
             // The first chip always clears the filter and shows the total row count.
-            SheetTabsPanel.Children.Add(AddChip(StringTable.GetString228() + resultData.Rows.Count.ToString() + StringTable.GetString229(), true, StringTable.GetString34()));
+            SheetTabsPanel.Children.Add(CreateChip(StringTable.GetString228() + resultData.Rows.Count.ToString() + StringTable.GetString229(), true, StringTable.GetString34()));
             foreach (string s in ordered)
             {
                 int n = CountForSheet(s);
-                SheetTabsPanel.Children.Add(AddChip(s + StringTable.GetString199() + n.ToString() + StringTable.GetString229(), colorSheetFilter == s && ordered.Count > 1, s));
+                SheetTabsPanel.Children.Add(CreateChip(s + StringTable.GetString199() + n.ToString() + StringTable.GetString229(), sheetFilter == s && ordered.Count > 1, s));
             }
         }
 
@@ -753,7 +741,7 @@ namespace BomCheck
             return n;
         }
 
-        private Button AddChip(string text, bool selected, string filter)
+        private Button CreateChip(string text, bool selected, string filter)
         {
             var b = new Button
             {
@@ -773,10 +761,10 @@ namespace BomCheck
         private void ChipClick(object sender, RoutedEventArgs e)
         {
             var chip = (Button)sender;
-            SetColorSheetFilter((string)chip.Tag, chip);
+            SetSheetFilter((string)chip.Tag, chip);
         }
 
-        private void SetColorSheetFilter(string filter, Button chip)
+        private void SetSheetFilter(string filter, Button chip)
         {
             if (resultData == null) return;
             var view = resultData.DefaultView;
@@ -786,7 +774,7 @@ namespace BomCheck
                 ? StringTable.GetString14()
                 : string.Format(StringTable.GetString234(), filter.Replace(StringTable.GetString235(), StringTable.GetString236()));
             ResultGrid.ItemsSource = view;
-            colorSheetFilter = filter;
+            sheetFilter = filter;
             RebuildResultGridColumns(filter);
             // highlight the selected chip
             foreach (var b in SheetTabsPanel.Children.OfType<Button>())
@@ -1074,11 +1062,11 @@ namespace BomCheck
         // ============ Excel write-back (overwrite target FILE cell-by-cell) ============
         private void OverwriteTargetFile(string path)
         {
-            string refField = ComboValue(FirstKeyCombo);
-            string srcField = ComboValue(SecondKeyCombo);
+            string refKeyName = ComboValue(RefKeyCombo);
+            string sourceKeyName = ComboValue(SourceKeyCombo);
             // Same rule as the merge: when checked, non-blank cells in the file are left
             // untouched.
-            bool overwriteBlank = PreserveExistingCheckBox.IsChecked.GetValueOrDefault();
+            bool fillBlanksOnly = PreserveExistingCheckBox.IsChecked.GetValueOrDefault();
 
             IWorkbook wb;
             // The workbook is read fully and the stream closed before the same path is reopened
@@ -1115,37 +1103,35 @@ namespace BomCheck
                     if (!string.IsNullOrEmpty(h) && !colMap.ContainsKey(h)) colMap[h] = c;
                 }
 
-                string tKeyField = ResolveMatchColumn(st, srcField);
+                string targetKeyField = ResolveMatchColumn(st, sourceKeyName);
                 // Sheets without the resolved key column in the file are skipped entirely.
-                if (!colMap.TryGetValue(tKeyField, out int keyCol)) continue;
+                if (!colMap.TryGetValue(targetKeyField, out int keyCol)) continue;
 
                 // Unlike the merge, write-back pairs each target sheet with one reference sheet and
                 // uses only that sheet's rows: the sheet of the same name, else the first loose name
                 // match (SheetNamesMatch).
-                var wmatch = refTables.FirstOrDefault(t => t != null && string.Equals(t.SheetName?.Trim(), st.SheetName.Trim(), StringComparison.OrdinalIgnoreCase))
+                var refMatch = refTables.FirstOrDefault(t => t != null && string.Equals(t.SheetName?.Trim(), st.SheetName.Trim(), StringComparison.OrdinalIgnoreCase))
                     ?? refTables.FirstOrDefault(t => t != null && !string.IsNullOrEmpty(t.SheetName) && SheetNamesMatch(t.SheetName, st.SheetName));
-                if (wmatch == null) continue;
+                if (refMatch == null) continue;
 
-                string wField = ResolveMatchColumn(wmatch, refField);
+                string refKeyField = ResolveMatchColumn(refMatch, refKeyName);
                 var refIndex = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
-                foreach (var referenceRow in wmatch.Rows)
+                foreach (var referenceRow in refMatch.Rows)
                 {
-                    if (!referenceRow.TryGetValue(wField, out string v0)) continue;
-                    string key = StringTable.GetString14();
-                    if (v0 != null) key = v0;
+                    if (!referenceRow.TryGetValue(refKeyField, out string v0)) continue;
                     // Same key normalisation and first-row-wins rule as the merge lookup.
-                    key = key.Trim().ToUpperInvariant(); if (key.Length == 0) continue;
+                    string key = (v0 ?? StringTable.GetString14()).Trim().ToUpperInvariant(); if (key.Length == 0) continue;
                     if (!refIndex.ContainsKey(key)) refIndex[key] = referenceRow;
                 }
 
                 var fillPairs = new List<Tuple<string, int>>();
-                foreach (string h in wmatch.Headers)
+                foreach (string h in refMatch.Headers)
                 {
                     if (string.IsNullOrEmpty(h)) continue;
                     if (IsInfrastructureLabel(h)) continue;
                     // The reference key column is never written, so the keys used for matching
                     // stay as they are.
-                    if (string.Equals(h, wField, StringComparison.OrdinalIgnoreCase)) continue;
+                    if (string.Equals(h, refKeyField, StringComparison.OrdinalIgnoreCase)) continue;
                     if (!colMap.TryGetValue(h, out int col)) continue;
                     fillPairs.Add(new Tuple<string, int>(h, col));
                 }
@@ -1157,9 +1143,7 @@ namespace BomCheck
                     var row = sheet.GetRow(r);
                     if (row == null) continue;
                     var keyCell = row.GetCell(keyCol);
-                    string rawKey0 = keyCell != null ? keyCell.ToString() : null;
-                    if (rawKey0 == null) rawKey0 = StringTable.GetString14();
-                    string rawKey = rawKey0.Trim();
+                    string rawKey = (keyCell?.ToString() ?? StringTable.GetString14()).Trim();
                     if (string.IsNullOrEmpty(rawKey)) continue;
                     Dictionary<string, string> referenceRow;
                     // Cell text is trimmed and upper-cased to match the index keys. Rows with a
@@ -1175,7 +1159,7 @@ namespace BomCheck
                         // Missing cells are created so blank target positions can be filled.
                         var cell = row.GetCell(fp.Item2) ?? row.CreateCell(fp.Item2);
                         string cur = cell.ToString() ?? StringTable.GetString14();
-                        if (overwriteBlank && !string.IsNullOrWhiteSpace(cur)) continue;
+                        if (fillBlanksOnly && !string.IsNullOrWhiteSpace(cur)) continue;
                         // Values are always written as text, even where the original cell held a
                         // number.
                         cell.SetCellValue(rv ?? StringTable.GetString14());
@@ -1223,8 +1207,8 @@ namespace BomCheck
                 RecentPaths.ClearRecentPaths();
                 refHistory.Clear();
                 sourceHistory.Clear();
-                FirstFileCombo.SelectedIndex = -1;
-                SecondFileCombo.SelectedIndex = -1;
+                RefFileCombo.SelectedIndex = -1;
+                SourceFileCombo.SelectedIndex = -1;
             }
             catch { }
         }

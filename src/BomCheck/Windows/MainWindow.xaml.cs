@@ -13,7 +13,7 @@ namespace BomCheck
         public MainWindow()
         {
             // The sheet-chip styles are registered before the pages are created, because
-            // DataExtractPage.AddChip finds them by key up the element tree.
+            // DataExtractPage.CreateChip finds them by key up the element tree.
             var chip = new Style(typeof(Button));
             var selectedChip = new Style(typeof(Button), chip);
             selectedChip.Setters.Add(new Setter(Control.BackgroundProperty, new SolidColorBrush((Color)ColorConverter.ConvertFromString(StringTable.GetString28()))));
