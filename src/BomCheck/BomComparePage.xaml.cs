@@ -21,8 +21,8 @@ namespace BomCheck
     public partial class BomComparePage : UserControl
     {
         private readonly ObservableCollection<DiffRow> rows = new ObservableCollection<DiffRow>();
-        private readonly ObservableCollection<string> cache = new ObservableCollection<string>();
-        private readonly ObservableCollection<string> cachev = new ObservableCollection<string>();
+        private readonly ObservableCollection<string> oldHistory = new ObservableCollection<string>();
+        private readonly ObservableCollection<string> newHistory = new ObservableCollection<string>();
         private ICollectionView view;
         private bool busy;
         private string filter = StringTable.GetString11();
@@ -66,43 +66,43 @@ namespace BomCheck
             ResultsGrid.RowStyle = rowStyle;
             // Called after InitializeComponent so the filter buttons exist when the initial "all"
             // highlight is applied.
-            FilterClearInit();
+            UpdateFilterButtons();
         }
 
         // ---------- 历史 ----------
         private void LoadHistory()
         {
             FillCombo();
-            LeftPathBox.ItemsSource = cache;
-            RightPathBox.ItemsSource = cachev;
+            LeftPathBox.ItemsSource = oldHistory;
+            RightPathBox.ItemsSource = newHistory;
             // The newest entry of each history list is preselected at startup, if one exists.
-            if (cache.Count > 0) SetCombo(LeftPathBox, cache[0]);
-            if (cachev.Count > 0) SetCombo(RightPathBox, cachev[0]);
+            if (oldHistory.Count > 0) SetCombo(LeftPathBox, oldHistory[0]);
+            if (newHistory.Count > 0) SetCombo(RightPathBox, newHistory[0]);
         }
 
         private void FillCombo()
         {
-            cache.Clear();
-            foreach (string s in RecentPaths.GetRecentPaths(StringTable.GetString12())) cache.Add(s);
-            cachev.Clear();
-            foreach (string s in RecentPaths.GetRecentPaths(StringTable.GetString13())) cachev.Add(s);
+            oldHistory.Clear();
+            foreach (string s in RecentPaths.GetRecentPaths(StringTable.GetString12())) oldHistory.Add(s);
+            newHistory.Clear();
+            foreach (string s in RecentPaths.GetRecentPaths(StringTable.GetString13())) newHistory.Add(s);
         }
 
-        private void Remember(string path)
+        private void RememberOld(string path)
         {
             if (string.IsNullOrWhiteSpace(path)) return;
             RecentPaths.AddRecentPath(StringTable.GetString12(), path);
-            InsertCache(cache, path);
+            InsertHistory(oldHistory, path);
         }
 
         private void RememberNew(string path)
         {
             if (string.IsNullOrWhiteSpace(path)) return;
             RecentPaths.AddRecentPath(StringTable.GetString13(), path);
-            InsertCache(cachev, path);
+            InsertHistory(newHistory, path);
         }
 
-        private static void InsertCache(ObservableCollection<string> col, string path)
+        private static void InsertHistory(ObservableCollection<string> col, string path)
         {
             if (col == null || string.IsNullOrWhiteSpace(path)) return;
             // Paths are normalised before the duplicate check. Trailing backslashes and whitespace
@@ -124,8 +124,8 @@ namespace BomCheck
                 if (string.Equals(cb.Items[i]?.ToString(), path, StringComparison.OrdinalIgnoreCase)) { cb.SelectedIndex = i; return; }
         }
 
-        private string OldPath => Pick(LeftPathBox, cache);
-        private string NewPath => Pick(RightPathBox, cachev);
+        private string OldPath => Pick(LeftPathBox, oldHistory);
+        private string NewPath => Pick(RightPathBox, newHistory);
 
         /// <summary>
         /// Resolution order is the selected item, then typed text, then the newest history entry,
@@ -134,7 +134,7 @@ namespace BomCheck
         private static string Pick(ComboBox cb, ObservableCollection<string> col)
         {
             string s = cb?.SelectedItem as string;
-            if (s != null && !string.IsNullOrEmpty(s)) return s.Trim();
+            if (!string.IsNullOrEmpty(s)) return s.Trim();
             if (!string.IsNullOrEmpty(cb?.Text)) return cb.Text.Trim();
             return col != null && col.Count > 0 ? col[0] : StringTable.GetString14();
         }
@@ -143,17 +143,17 @@ namespace BomCheck
 
         private void chooseOld_Click(object sender, RoutedEventArgs e)
         {
-            string p = pickXls(Text(LeftPathBox), StringTable.GetString15());
+            string p = PickBomFile(Text(LeftPathBox), StringTable.GetString15());
             if (p == null) return;
-            // Remember must run before SetCombo, because SetCombo can only select a path that is
-            // already in the bound list.
-            Remember(p);
+            // RememberOld must run before SetCombo, because SetCombo can only select a path that
+            // is already in the bound list.
+            RememberOld(p);
             SetCombo(LeftPathBox, p);
         }
 
         private void chooseNew_Click(object sender, RoutedEventArgs e)
         {
-            string p = pickXls(Text(RightPathBox), StringTable.GetString16());
+            string p = PickBomFile(Text(RightPathBox), StringTable.GetString16());
             if (p == null) return;
             RememberNew(p);
             SetCombo(RightPathBox, p);
@@ -162,7 +162,7 @@ namespace BomCheck
         private void openOldFile_Click(object sender, RoutedEventArgs e) => ShellLauncher.OpenFile(OldPath);
         private void openNewFile_Click(object sender, RoutedEventArgs e) => ShellLauncher.OpenFile(NewPath);
 
-        private string pickXls(string init, string title)
+        private string PickBomFile(string init, string title)
         {
             var dlg = new OpenFileDialog { Filter = StringTable.GetString17(), Title = title, CheckFileExists = true };
             if (!string.IsNullOrWhiteSpace(init))
@@ -181,8 +181,8 @@ namespace BomCheck
             e.Handled = true;
         }
 
-        private void DropOld(object sender, DragEventArgs e) => DropFile(e, LeftPathBox, p => Remember(p));
-        private void DropNew(object sender, DragEventArgs e) => DropFile(e, RightPathBox, p => RememberNew(p));
+        private void DropOld(object sender, DragEventArgs e) => DropFile(e, LeftPathBox, RememberOld);
+        private void DropNew(object sender, DragEventArgs e) => DropFile(e, RightPathBox, RememberNew);
 
         private void DropFile(DragEventArgs e, ComboBox cb, Action<string> remember)
         {
@@ -201,12 +201,12 @@ namespace BomCheck
 
         private void swap_Click(object sender, RoutedEventArgs e)
         {
-            // Both paths are read before anything changes, because Remember and SetCombo alter
+            // Both paths are read before anything changes, because RememberOld and SetCombo alter
             // what OldPath and NewPath would return. Each path is added to the other side's
             // history before it is selected there.
             string o = OldPath, n = NewPath;
             if (o.Length == 0 && n.Length == 0) return;
-            if (n.Length > 0) Remember(n);
+            if (n.Length > 0) RememberOld(n);
             if (o.Length > 0) RememberNew(o);
             if (n.Length > 0) SetCombo(LeftPathBox, n);
             if (o.Length > 0) SetCombo(RightPathBox, o);
@@ -268,8 +268,7 @@ namespace BomCheck
                             {
                                 using (AuditLogger.Time(StringTable.GetString578(), StringTable.GetString581(), string.Format(StringTable.GetString582(), left.Rows.Count, right.Rows.Count)))
                                 {
-                                    DiffResult dr = BomDiff.Compare(left, right);
-                                    return (dr, left, right, StringTable.GetString14());
+                                    return (BomDiff.Compare(left, right), left, right, StringTable.GetString14());
                                 }
                             }
                         }
@@ -294,18 +293,18 @@ namespace BomCheck
                 UpdateKeyHeader(result);
                 UpdateCounts(result);
                 // After each run the view switches to the added, deleted and modified filter. The
-                // button highlight must be redrawn to match it, which is why FilterClearInit
+                // button highlight must be redrawn to match it, which is why UpdateFilterButtons
                 // follows.
                 filter = StringTable.GetString27();
-                FilterClearInit();
+                UpdateFilterButtons();
                 view.Refresh();
                 // Must follow view.Refresh: row numbers and the hidden count are computed from the
                 // refreshed view.
                 UpdateResultCount();
                 StatusText.Text = result.SummaryText;
-                ShowLog(result);
-                // The elapsed time is appended after ShowLog, so any warning display does not
-                // overwrite the summary line.
+                ShowDetectInfo(result);
+                // The elapsed time is appended after ShowDetectInfo, so any warning display does
+                // not overwrite the summary line.
                 StatusText.Text += StringTable.GetString594() + MainWindow.ElapsedText(t0) + StringTable.GetString129();
                 AuditLogger.Write(StringTable.GetString578(), StringTable.GetString595() + MainWindow.ElapsedText(t0) + StringTable.GetString140() + result.SummaryText);
             }
@@ -332,7 +331,7 @@ namespace BomCheck
             if (WarningBorder != null) WarningBorder.Visibility = Visibility.Collapsed;
         }
 
-        private void ShowLog(DiffResult r)
+        private void ShowDetectInfo(DiffResult r)
         {
             if (!string.IsNullOrEmpty(r.Warning))
             {
@@ -370,12 +369,12 @@ namespace BomCheck
 
         private void OnFilterChanged(object sender, RoutedEventArgs e)
         {
-            if (sender as Button is Button b)
+            if (sender is Button b)
             {
                 // A button without a string Tag falls back to the "all" filter.
                 string tag = b.Tag as string ?? StringTable.GetString11();
                 filter = tag;
-                FilterClearInit();
+                UpdateFilterButtons();
                 view?.Refresh();
                 UpdateResultCount();
             }
@@ -386,7 +385,7 @@ namespace BomCheck
         /// current filter is painted as selected. A filter value with no mapping leaves no button
         /// highlighted.
         /// </summary>
-        private void FilterClearInit()
+        private void UpdateFilterButtons()
         {
             Button[] all = { ChangedFilterButton, AllFilterButton, AddedFilterButton, DeletedFilterButton, ModifiedFilterButton, SameFilterButton };
             Dictionary<string, Button> mapping = new Dictionary<string, Button>
@@ -485,11 +484,11 @@ namespace BomCheck
         }
 
         /// <summary>导出差异：不含相同；否则全部(含相同)</summary>
-        private void export_Click(object sender, RoutedEventArgs e) => ExportToExcel(true);
+        private void export_Click(object sender, RoutedEventArgs e) => ExportCsv(true);
 
-        private void export_All_Click(object sender, RoutedEventArgs e) => ExportToExcel(false);
+        private void export_All_Click(object sender, RoutedEventArgs e) => ExportCsv(false);
 
-        private void ExportToExcel(bool diffOnly)
+        private void ExportCsv(bool diffOnly)
         {
             if (rows.Count == 0) { MessageBox.Show(StringTable.GetString46(), StringTable.GetString47()); return; }
             // Exporting differences drops only unchanged rows; export all keeps every row in
@@ -503,8 +502,8 @@ namespace BomCheck
                 var sb = new StringBuilder();
                 sb.AppendLine(StringTable.GetString52());
                 foreach (var r in list)
-                    sb.AppendLine(string.Join(StringTable.GetString53(), r.Seq, MId(r.StatusText), MId(r.Key), MId(r.Name),
-                        MId(r.OldSummary), MId(r.NewSummary), MId(JoinCells(r.Cells).Length > 0 ? JoinCells(r.Cells) : r.ChangeText)));
+                    sb.AppendLine(string.Join(StringTable.GetString53(), r.Seq, CsvQuote(r.StatusText), CsvQuote(r.Key), CsvQuote(r.Name),
+                        CsvQuote(r.OldSummary), CsvQuote(r.NewSummary), CsvQuote(JoinCells(r.Cells).Length > 0 ? JoinCells(r.Cells) : r.ChangeText)));
                 // UTF-8 with a byte-order mark, so spreadsheet programs that look for the mark
                 // decode non-ASCII text correctly.
                 File.WriteAllText(dlg.FileName, sb.ToString(), new UTF8Encoding(true));
@@ -551,7 +550,7 @@ namespace BomCheck
             // The progress bar may not exist yet, so a failure while hiding it is ignored.
             try { LoadProgressBar.Visibility = Visibility.Collapsed; LoadProgressBar.Value = 0; } catch { }
             filter = StringTable.GetString11();
-            FilterClearInit();
+            UpdateFilterButtons();
             UpdateKeyHeader(null);
             view?.Refresh();
             UpdateResultCount();
@@ -562,8 +561,8 @@ namespace BomCheck
             try
             {
                 RecentPaths.ClearRecentPaths();
-                cache.Clear();
-                cachev.Clear();
+                oldHistory.Clear();
+                newHistory.Clear();
                 // Selection is cleared explicitly so the boxes do not keep showing a path that is
                 // no longer in history.
                 LeftPathBox.SelectedIndex = -1;
@@ -601,6 +600,6 @@ namespace BomCheck
         /// Wraps the value in the delimiter and replaces each occurrence of the delimiter inside it
         /// with the escaped form. Null becomes an empty quoted field.
         /// </summary>
-        private static string MId(string s) => StringTable.GetString72() + (s ?? StringTable.GetString14()).Replace(StringTable.GetString72(), StringTable.GetString73()) + StringTable.GetString72();
+        private static string CsvQuote(string s) => StringTable.GetString72() + (s ?? StringTable.GetString14()).Replace(StringTable.GetString72(), StringTable.GetString73()) + StringTable.GetString72();
     }
 }
