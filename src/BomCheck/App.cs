@@ -28,15 +28,15 @@ namespace BomCheck
         {
             try
             {
-                var an = new AssemblyName(args.Name);
-                var short_ = an.Name;
-                if (string.IsNullOrEmpty(short_)) return null;
+                var assemblyName = new AssemblyName(args.Name);
+                var shortName = assemblyName.Name;
+                if (string.IsNullOrEmpty(shortName)) return null;
                 lock (_resLock)
                 {
-                    if (_resCache != null && _resCache.ContainsKey(short_)) return _resCache[short_];
+                    if (_resCache != null && _resCache.ContainsKey(shortName)) return _resCache[shortName];
                     var self = typeof(App).Assembly;
                     if (_resNames == null) _resNames = self.GetManifestResourceNames();
-                    var suffix = short_ + ".dll";
+                    var suffix = shortName + ".dll";
                     string match = null;
                     foreach (var n in _resNames)
                         if (n.EndsWith(suffix, StringComparison.OrdinalIgnoreCase)) { match = n; break; }
@@ -51,7 +51,7 @@ namespace BomCheck
                     }
                     var loaded = Assembly.Load(bytes);
                     if (_resCache == null) _resCache = new Dictionary<string, Assembly>();
-                    _resCache[short_] = loaded;
+                    _resCache[shortName] = loaded;
                     return loaded;
                 }
             }

@@ -12,8 +12,8 @@ namespace BomCheck
             // Icon loading is optional; a failure leaves the default window icon.
             try
             {
-                var earIcon = ImageLoader.LoadDefaultImage();
-                if (earIcon != null) Icon = earIcon;
+                var icon = ImageLoader.LoadDefaultImage();
+                if (icon != null) Icon = icon;
             }
             catch { }
 

@@ -51,13 +51,13 @@ namespace App.Imaging
             {
                 // The file is looked up relative to the program's base directory, not the current
                 // working directory.
-                string p = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Strings.StringTable.GetString356(), resourceRelativePath);
-                if (File.Exists(p))
+                string filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Strings.StringTable.GetString356(), resourceRelativePath);
+                if (File.Exists(filePath))
                 {
                     BitmapImage image = new BitmapImage();
                     image.BeginInit();
                     image.CacheOption = BitmapCacheOption.OnLoad;
-                    image.UriSource = new Uri(p);
+                    image.UriSource = new Uri(filePath);
                     image.EndInit();
                     // This branch returns without the PixelWidth check used for bundled resources.
                     return image;
