@@ -200,7 +200,7 @@ namespace BomCheck
                 for (int i = 0; i < paired; i++)
                 {
                     r.Rows.Add(MakeModdedRow(ref seq, key, oldRows[i], newRows[i],
-                        colsToCompare, keyOrigOld, keyOrigNew, nameColOld, nameColNew, oldT, newT));
+                        colsToCompare, newCols, keyOrigOld, keyOrigNew, nameColOld, nameColNew));
                 }
 
                 for (int i = paired; i < newCount; i++)
@@ -211,7 +211,7 @@ namespace BomCheck
 
             // 相似度配对：把"未匹配"中真正对应的新旧行配成一对，显示为一条【修改】记录
             r.RepairedPairs = PairAndMark(pendingRemoved, pendingAdded, r.Rows, ref seq,
-                                          colsToCompare, newCols, keyOrigOld, keyOrigNew, nameColOld, nameColNew, oldT, newT);
+                                          colsToCompare, newCols, keyOrigOld, keyOrigNew, nameColOld, nameColNew);
 
             // 剩余①：新表有、旧表没有 → 新增
             foreach (var kv in pendingAdded)
@@ -297,8 +297,7 @@ namespace BomCheck
             List<KeyValuePair<string, Dictionary<string, string>>> added,
             List<DiffRow> rows, ref int seq,
             List<string> colsToCompare, List<string> newCols, string keyOrigOld, string keyOrigNew,
-            string nameColOld, string nameColNew,
-            BomTable oldT, BomTable newT)
+            string nameColOld, string nameColNew)
         {
             if (removed.Count == 0 || added.Count == 0) return 0;
             // Pairing builds an n-by-m similarity table, so it is skipped once the product passes
@@ -367,8 +366,8 @@ namespace BomCheck
                 var key = added[j].Key;
                 var oldR = removed[i].Value;
                 var newR = added[j].Value;
-                var row = MakeModdedRow(ref seq, key, oldR, newR, colsToCompare,
-                    keyOrigOld, keyOrigNew, nameColOld, nameColNew, oldT, newT);
+                var row = MakeModdedRow(ref seq, key, oldR, newR, colsToCompare, newCols,
+                    keyOrigOld, keyOrigNew, nameColOld, nameColNew);
                 // 配对后各对比列均一致：补充说明文字
                 if (row.State == StringTable.GetString26())
                 {
@@ -392,9 +391,8 @@ namespace BomCheck
         /// 键列也纳入比较</summary>
         private static DiffRow MakeModdedRow(ref int seq, string key,
             Dictionary<string, string> oldRow, Dictionary<string, string> newRow,
-            List<string> colsToCompare, string keyOrigOld, string keyOrigNew,
-            string nameColOld, string nameColNew,
-            BomTable oldT, BomTable newT)
+            List<string> colsToCompare, List<string> newCols, string keyOrigOld, string keyOrigNew,
+            string nameColOld, string nameColNew)
         {
             // Seq is incremented before it is used, so numbering starts at 1 and is shared across
             // every row that Compare emits.
@@ -432,14 +430,13 @@ namespace BomCheck
                 }
             }
 
-            foreach (var oCol in colsToCompare)
+            for (int k = 0; k < colsToCompare.Count; k++)
             {
-                // The matching new column is looked up by normalized header name, so differences
-                // in spacing, case or the ignored characters do not break the lookup. If no header
-                // matches, the old column name is used as is.
-                string nCol = FindCol(newT.Headers, oCol);
+                // The new row is read under the new table's spelling of the column, which Compare
+                // paired with the old one by normalized header name.
+                string oCol = colsToCompare[k];
                 string ov = Get(oldRow, oCol);
-                string nv = Get(newRow, nCol ?? oCol);
+                string nv = Get(newRow, newCols[k]);
                 if (!BomTableReader.Normalize(ov).Equals(BomTableReader.Normalize(nv), StringComparison.OrdinalIgnoreCase))
                 {
                     changes.Add(oCol + StringTable.GetString66() + Trunc(ov) + StringTable.GetString106() + Trunc(nv));
@@ -585,12 +582,6 @@ namespace BomCheck
                 sb.Append(char.ToLowerInvariant(ch));
             }
             return sb.ToString();
-        }
-        private static string FindCol(List<string> headers, string col)
-        {
-            string norm = NormStr(col);
-            foreach (var c in headers) if (NormStr(c) == norm) return c;
-            return null;
         }
         private static Dictionary<string, List<Dictionary<string, string>>> IndexMulti(
             List<Dictionary<string, string>> rows, string keyCol, List<string> colsToCompare)
